@@ -5,7 +5,7 @@ namespace TormeLio.SharedKernel.Dtos;
 public class UserDetail : User
 {
     [JsonInclude]
-    public List<String> Roles { get; set; } = new();
+    public List<string> Roles { get; set; } = new();
     public List<OrganisationWithRole> Organisations { get; set; } = new();
     public List<CommunityWithRole> Communities { get; set; } = new();
     /// <summary>
@@ -14,7 +14,7 @@ public class UserDetail : User
     /// </summary>
     [JsonIgnore]
     public UserRole HighestUserRole => Roles.Any()
-        ? Roles.Select(r => Enum.GetValues(typeof(UserRole)).Cast<UserRole>().Last(ur => ur.ToString() == r.ToString()))
+        ? Roles.Select(r => Enum.GetValues<UserRole>().Last(ur => ur.ToString() == r))
             .MaxBy(role => role)
         : UserRole.None;
 

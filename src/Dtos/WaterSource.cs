@@ -3,20 +3,20 @@ namespace TormeLio.SharedKernel.Dtos;
 public class WaterSource
 {
     public Guid Id { get; set; }
-    public String Name { get; set; } = null!;
+    public string Name { get; set; } = null!;
 
     public WaterSourceType Type { get; set; }
 
     public Guid CommunityId { get; set; }
 
-    public Double DiameterMetres { get; set; }
+    public double DiameterMetres { get; set; }
 
-    public Double HeightMetres { get; set; }
+    public double HeightMetres { get; set; }
 
     public Guid AccessPointId { get; set; }
 
-    public Single Latitude { get; set; }
-    public Single Longitude { get; set; }
+    public float Latitude { get; set; }
+    public float Longitude { get; set; }
 
     public decimal VolumeLitres
     {
