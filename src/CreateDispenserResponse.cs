@@ -12,7 +12,7 @@ namespace TormeLio.SharedKernel
         public string DispenserQrId { get; set; } = default!;
         public string RabbitUsername { get; set; } = default!;
         public string RabbitPassword { get; set; } = default!;
-        public string DispenserName { get; set; } = default!;
+        public new string DispenserName { get; set; } = default!;
         public string BoardSerial { get; set; } = default!;
 
         public string DatabaseBoardSerial { get; set; } = default!;

@@ -7,7 +7,7 @@ namespace TormeLio.SharedKernel.Dtos
     /// </summary>
     public class AppRelease
     {
-        public Guid ReleaseId { get; set; } = default!;
+        public Guid ReleaseId { get; set; }
         public int VersionMajor { get; set; }
         public int VersionMinor { get; set; }
         public DateTime ReleaseDt { get; set; }

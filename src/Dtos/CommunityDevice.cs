@@ -7,7 +7,7 @@ namespace TormeLio.SharedKernel.Dtos
     {
         public string Name { get; set; } = default!;
         public DateTime LastOnline { get; set; }
-        public DeviceType Type { get; set; } = default!;
+        public DeviceType Type { get; set; }
         public Guid DeviceId { get; set; }
         public DeviceLocation Location { get; set; } = default!;
     }

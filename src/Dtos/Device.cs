@@ -5,7 +5,7 @@ namespace TormeLio.SharedKernel.Dtos
     /// </summary>
     public class Device
     {
-        public Guid Id { get; set; } = default!;
+        public Guid Id { get; set; }
         public string Model { get; set; } = default!;
         public string Manufacturer { get; set; } = default!;
         public string Name { get; set; } = default!;

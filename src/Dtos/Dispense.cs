@@ -6,7 +6,7 @@ namespace TormeLio.SharedKernel.Dtos
     /// </summary>
     public class Dispense
     {
-        public Guid EventId { get; set; } = default!;
+        public Guid EventId { get; set; }
         public string CardId { get; set; } = default!;
 
         public DateTime? StartDt { get; set; }
